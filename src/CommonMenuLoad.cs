@@ -109,14 +109,14 @@ namespace Client.Pub.Mainform.DaoHang
                     tsb.TextImageRelation = TextImageRelation.ImageAboveText;//图标在文字之上
                     tsb.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;//显示方式：既显示图片，又显示文字
                     tsb.Size = new Size(56, 69);
-                    if (File.Exists(Application.StartupPath + "\\Images\\menu\\" + dr1.PopedomName.Trim() + ".png"))
+                    if (File.Exists(Application.StartupPath + "/Images/menu/" + dr1.PopedomName.Trim() + ".png"))
                     {
-                        tsb.Image = Image.FromFile(Application.StartupPath + "\\Images\\menu\\" + dr1.PopedomName.Trim() + ".png");
+                        tsb.Image = Image.FromFile(Application.StartupPath + "/Images/menu/" + dr1.PopedomName.Trim() + ".png");
                     }
                     else
                     {
                         // The default image must exist, or FromFile throws.
-                        tsb.Image = Image.FromFile(Application.StartupPath + "\\Images\\sys\\defaultImg.gif");
+                        tsb.Image = Image.FromFile(Application.StartupPath + "/Images/sys/defaultImg.gif");
                     }
                     tsb.Text = dr1.PopedomName.Trim();
                     tsb.Name = "M" + dr1.ID;

@@ -32,7 +32,7 @@ namespace Client.Pub.Mainform.DaoHang
                 ds_Popedom.Popedom.Clear();
                 //从缓存读取操作员功能权限表
                 CacheTableRead.DECKey = GetUserInfo.GetCurUserInfo.DECKey;
-                System.Data.DataTable dt = CacheTableRead.ReadDataTableFromXml(Application.StartupPath + "\\CacheTable\\PUB\\Popedom.xml");
+                System.Data.DataTable dt = CacheTableRead.ReadDataTableFromXml(Application.StartupPath + "/CacheTable/PUB/Popedom.xml");
                 foreach (DataRow dr in dt.Rows)
                 {
                     ds_Popedom.Popedom.ImportRow(dr);

@@ -91,11 +91,7 @@ namespace Client.Pub.Mainform.DaoHang
                 if (dr2.MenuState == 2)
                 {
                     // Adds the row itself, looked up by its own ID, rather than its children.
-                    if (!AddListViewItems(dr2.ID.ToString(), ipanel1, PopedomString))
-                    {
-                        ipanel1.Items.Remove(lItem);
-                        ipanel1.Items.Remove(iContainer);
-                    }
+                    AddListViewItems(dr2.ID.ToString(), ipanel1, PopedomString);
                 }
                 #endregion
             }
@@ -148,15 +144,15 @@ namespace Client.Pub.Mainform.DaoHang
                     popObj.ALLOWREPEATEDOPENING = dr2.IsALLOWREPEATEDOPENINGNull() ? 0 : dr2.ALLOWREPEATEDOPENING;
                     popObj.ALLOWOFFLINELOGIN    = dr2.IsALLOWOFFLINELOGINNull()    ? 0 : dr2.ALLOWOFFLINELOGIN;
 
-                    if (File.Exists(Application.StartupPath + "\\Images\\menu\\" + dr2.PopedomName.Trim() + ".png"))
+                    if (File.Exists(Application.StartupPath + "/Images/menu/" + dr2.PopedomName.Trim() + ".png"))
                     {
-                        buttonItem.Image = Image.FromFile(Application.StartupPath + "\\Images\\menu\\" + dr2.PopedomName.Trim() + ".png");
+                        buttonItem.Image = Image.FromFile(Application.StartupPath + "/Images/menu/" + dr2.PopedomName.Trim() + ".png");
                     }
                     else
                     {
                         // Falls back to the shared default image, which must exist or FromFile
                         // throws.
-                        buttonItem.Image = Image.FromFile(Application.StartupPath + "\\Images\\sys\\defaultImg.gif");
+                        buttonItem.Image = Image.FromFile(Application.StartupPath + "/Images/sys/defaultImg.gif");
                     }
                     buttonItem.ImagePosition = eImagePosition.Top;
                     buttonItem.ImagePaddingHorizontal = 12;
@@ -225,13 +221,13 @@ namespace Client.Pub.Mainform.DaoHang
                     popObj.ALLOWREPEATEDOPENING = dr2.IsALLOWREPEATEDOPENINGNull() ? 0 : dr2.ALLOWREPEATEDOPENING;
                     popObj.ALLOWOFFLINELOGIN    = dr2.IsALLOWOFFLINELOGINNull()    ? 0 : dr2.ALLOWOFFLINELOGIN;
 
-                    if (File.Exists(Application.StartupPath + "\\Images\\menu\\" + dr2.PopedomName.Trim() + ".png"))
+                    if (File.Exists(Application.StartupPath + "/Images/menu/" + dr2.PopedomName.Trim() + ".png"))
                     {
-                        buttonItem.Image = Image.FromFile(Application.StartupPath + "\\Images\\menu\\" + dr2.PopedomName.Trim() + ".png");
+                        buttonItem.Image = Image.FromFile(Application.StartupPath + "/Images/menu/" + dr2.PopedomName.Trim() + ".png");
                     }
                     else
                     {
-                        buttonItem.Image = Image.FromFile(Application.StartupPath + "\\Images\\sys\\defaultImg.gif");
+                        buttonItem.Image = Image.FromFile(Application.StartupPath + "/Images/sys/defaultImg.gif");
                     }
                     buttonItem.ImagePosition = eImagePosition.Top;
                     buttonItem.ImagePaddingHorizontal = 12;
