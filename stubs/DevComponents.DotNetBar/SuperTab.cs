@@ -94,7 +94,7 @@ namespace DevComponents.DotNetBar
                 button.ImageAlign = ContentAlignment.MiddleLeft;
                 button.FlatStyle = FlatStyle.Flat;
                 button.FlatAppearance.BorderSize = 0;
-                button.Size = new Size(strip.Width - 8, 36);
+                button.Size = new Size(strip.Width - 30, 32);
                 button.Click += delegate { SelectedTabIndex = Tabs.IndexOf(tab); };
                 strip.Controls.Add(button);
             }
