@@ -55,8 +55,9 @@ namespace DevComponents.DotNetBar
         {
             base.InsertItem(index, item);
             if (host == null) return;
-            host().Controls.Add(item.View);
-            host().Controls.SetChildIndex(item.View, index);
+            Control owner = host();
+            owner.Controls.Add(item.View);
+            owner.Controls.SetChildIndex(item.View, index);
         }
 
         protected override void RemoveItem(int index)
