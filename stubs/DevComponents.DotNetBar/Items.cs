@@ -1,5 +1,5 @@
 // Stand-in for DevComponents.DotNetBar, written from this project's callers: the items that an
-// ItemPanel shows. Each item is shown by a standard control, made when it is first shown.
+// ItemPanel shows. Each item is shown by a standard control, made when the item is added to its host.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;

@@ -1,5 +1,6 @@
 // Stand-in for DevComponents.DotNetBar, written from this project's callers: the enums and plain
-// settings that the designers and MenuLoad set. They are only held.
+// settings that the designers and MenuLoad set. Besides eImagePosition and eBorderSide, which the
+// items draw by, they are only held.
 using System.Drawing;
 
 namespace DevComponents.DotNetBar
