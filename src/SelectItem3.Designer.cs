@@ -806,6 +806,7 @@ namespace Client.Pub.Mainform.DaoHang
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(920, 550);
             this.Controls.Add(this.superTabControl2);
+            this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "SelectItem3";

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Controls;
@@ -57,6 +59,29 @@ namespace Client.Pub.Mainform.DaoHang.Tests
                 });
 
                 Assert.True(open);
+            }
+        }
+
+        [Fact]
+        public void EscOnAFocusedButtonClosesSelectItem3()
+        {
+            using (SelectItem3 dialog = new SelectItem3())
+            {
+                dialog.SetPopedomString = Permitted;
+                dialog.InitSysMenu();
+                bool closed = false;
+
+                ShowDialog(dialog, () =>
+                {
+                    // WM_KEYDOWN goes to the focused button's window procedure, as the message loop hands it on.
+                    Button button = FindButton(dialog, "F5001");
+                    button.Focus();
+                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(button, new object[] { Message.Create(button.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero) });
+                    closed = !dialog.Visible;
+                });
+
+                Assert.True(closed);
             }
         }
 
