@@ -36,7 +36,6 @@ namespace Client.Pub.Mainform.DaoHang.Example
             {
                 Console.WriteLine("ID={0} PopedomName={1} DllName={2} ClassName={3} ParValue={4}",
                     popedomObj.ID, popedomObj.PopedomName, popedomObj.DllName, popedomObj.ClassName, popedomObj.ParValue);
-                CommonMenuLoad.AddListViewItems(user.PopedomString);
             };
             navigation.Click += delegate
             {
@@ -58,11 +57,10 @@ namespace Client.Pub.Mainform.DaoHang.Example
                     if (dialog.ShowDialog(main) == DialogResult.OK) open(dialog.GetPopedomObj);
                 }
             };
-            // The strip is rebuilt after the click is done with, not while it removes the clicked button.
             strip.ItemClicked += (sender, e) =>
             {
                 PopedomObj popedomObj = e.ClickedItem.Tag as PopedomObj;
-                if (popedomObj != null) main.BeginInvoke(open, popedomObj);
+                if (popedomObj != null) open(popedomObj);
             };
             Application.Run(main);
         }
