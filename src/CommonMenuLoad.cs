@@ -38,9 +38,6 @@ namespace Client.Pub.Mainform.DaoHang
         {
             CommonMenu.Init();
             MFDataSet.CommonMenuDataTable dt = CommonMenu.dt;
-            // Returning here leaves the existing buttons on the strip and keeps the comma trim
-            // below from running on an empty string.
-            if (dt.Rows.Count == 0) return;
 
             string where = string.Empty;
             int i = 0;
@@ -59,7 +56,7 @@ namespace Client.Pub.Mainform.DaoHang
                 //常用菜单的个数限制为10个
                 if (i >= 10) break;
             }
-            where = where.Substring(0, where.Length - 1);
+            where = where.TrimEnd(',');
 
             //清空MultipleImageToolStrip中的某些项
             ArrayList removeItems = new ArrayList();
@@ -78,7 +75,13 @@ namespace Client.Pub.Mainform.DaoHang
             foreach (ToolStripItem tsi in removeItems)
             {
                 _multipleImageToolStrip.Items.Remove(tsi);
+                // Each button's image was loaded from its file for that button alone.
+                if (tsi.Image != null) tsi.Image.Dispose();
+                tsi.Dispose();
             }
+
+            // With no common menus recorded, the strip keeps only what the loop above left.
+            if (dt.Rows.Count == 0) return;
 
             Common.DataSet.Pub.PubDataSet.PopedomDataTable ndt = new Common.DataSet.Pub.PubDataSet.PopedomDataTable();
 

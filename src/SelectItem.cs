@@ -77,8 +77,10 @@ namespace Client.Pub.Mainform.DaoHang
                 if (this.sb_StudyState.Value)
                 {
                     StudyForm StudyForm1 = new StudyForm(popedomObj.PopedomName.Trim());
-                    // ShowDialog blocks, so the guide is closed before the choice is recorded.
+                    // ShowDialog blocks, so the guide is closed, and then disposed, before the choice
+                    // is recorded.
                     StudyForm1.ShowDialog();
+                    StudyForm1.Dispose();
                 }
                 // CommonMenu.Add runs on a pool thread, and the window is confirmed without
                 // waiting for it.

@@ -136,8 +136,11 @@ namespace Client.Pub.Mainform.DaoHang
                 // _popedomString.
                 CommonMenuLoad.AddListViewItems(GetUserInfo.GetCurUserInfo.PopedomString);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                // No item right-clicked yet, or the add or the rebuild failed: tell the user.
+                MessageBox.Show("添加常用菜单失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void iP_MouseDown(object sender, MouseEventArgs e)
@@ -155,8 +158,9 @@ namespace Client.Pub.Mainform.DaoHang
 
         private void SelectItem3_Resize(object sender, EventArgs e)
         {
-            // This replaces any title set through SetText whenever the form is resized.
-            this.Text = "功能导航  H:" + this.Height + "  W:" + this.Width;
+            // As in SelectItem, the docked form must carry this title, so it replaces one set
+            // through SetText whenever the form is resized.
+            this.Text = "功能导航";
         }
     }
 }
