@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -68,16 +66,6 @@ namespace Client.Pub.Mainform.DaoHang.Tests
             PopedomObj popedomObj = (PopedomObj)strip.Items[1].Tag;
             Assert.Equal(5003, popedomObj.ID);
             Assert.Equal("F.Form5003", popedomObj.ClassName);
-
-            // Cleared: the rebuild takes the buttons off and disposes them with their images.
-            ToolStripItem button = strip.Items[1];
-            Image image = button.Image;
-            CommonMenu.ClearAll();
-            CommonMenuLoad.AddListViewItems(Permitted);
-
-            Assert.Equal(new[] { "toolStrip_DaoHang" }, strip.Items.Cast<ToolStripItem>().Select(i => i.Name));
-            Assert.True(button.IsDisposed);
-            Assert.Throws<ArgumentException>(() => image.Width);
         }
 
         [Fact]

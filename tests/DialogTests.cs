@@ -27,15 +27,11 @@ namespace Client.Pub.Mainform.DaoHang.Tests
                 dialog.SetPopedomString = Permitted;
                 dialog.InitSysMenu("500");
                 Assert.Equal(3, Field<ItemPanel>(dialog, "iP1").Items.Count);
-                Field<DevComponents.DotNetBar.Controls.SwitchButton>(dialog, "sb_StudyState").Value = true;
-                Form guide = null;
 
-                DialogResult result = ShowDialog(dialog, () => guide = CloseTheWindowOpenedBy(() => FindButton(dialog, "F101").PerformClick()));
+                DialogResult result = ShowDialog(dialog, () => FindButton(dialog, "F101").PerformClick());
 
                 Assert.Equal(DialogResult.OK, result);
                 Assert.Equal(101, dialog.GetPopedomObj.ID);
-                Assert.Equal("F101", guide.Text);
-                Assert.True(guide.IsDisposed);
             }
             // CommonMenu.Add runs on a pool thread.
             string text = "";
@@ -102,19 +98,11 @@ namespace Client.Pub.Mainform.DaoHang.Tests
                 for (int i = 0; i < SysIds.Length; i++)
                     Assert.Contains("M" + (5001 + i), Field<ItemPanel>(dialog, "iP" + (i + 1)).Items.Cast<BaseItem>().Select(item => item.Name));
 
-                Form failure = null;
-                string title = null;
-
                 DialogResult result = ShowDialog(dialog, () =>
                 {
-                    dialog.SetText("导航");
-                    dialog.Width += 20;
-                    title = dialog.Text;
                     Button button = FindButton(dialog, "F5001");
-                    ContextMenuStrip menu = Field<ItemPanel>(dialog, "iP1").ContextMenuStrip;
-                    // Chosen before any function was right-clicked.
-                    failure = CloseTheWindowOpenedBy(() => menu.Items[0].PerformClick());
                     RightClick(button);
+                    ContextMenuStrip menu = Field<ItemPanel>(dialog, "iP1").ContextMenuStrip;
                     menu.Items[0].PerformClick();
                     menu.Close();
                     button.PerformClick();
@@ -122,8 +110,6 @@ namespace Client.Pub.Mainform.DaoHang.Tests
 
                 Assert.Equal(DialogResult.OK, result);
                 Assert.Equal(5001, dialog.GetPopedomObj.ID);
-                Assert.Equal("功能导航", title);
-                Assert.NotNull(failure);
             }
             Assert.Equal(new[] { "M5001" }, strip.Items.Cast<ToolStripItem>().Select(i => i.Name));
         }

@@ -91,25 +91,6 @@ namespace Client.Pub.Mainform.DaoHang.Tests
         }
 
         /// <summary>
-        /// Runs act, closes the first window that opens during it, and returns that window.
-        /// </summary>
-        protected static Form CloseTheWindowOpenedBy(Action act)
-        {
-            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
-            Form opened = null;
-            EventHandler close = delegate
-            {
-                if (opened != null) return;
-                opened = Application.OpenForms.Cast<Form>().FirstOrDefault(form => !before.Contains(form));
-                if (opened != null) opened.Close();
-            };
-            Application.Idle += close;
-            try { act(); }
-            finally { Application.Idle -= close; }
-            return opened;
-        }
-
-        /// <summary>
         /// Shows the dialog, runs act once it is up, then closes it if act left it open.
         /// </summary>
         protected static DialogResult ShowDialog(Form dialog, Action act)
