@@ -42,14 +42,14 @@ namespace Client.Pub.Mainform.DaoHang
             string where = string.Empty;
             int i = 0;
             // Add throws if the file holds the same MenuID twice; CommonMenu.Add never writes one.
-            Dictionary<int, int> myDic = new Dictionary<int, int>();
+            Dictionary<int, int> clickTimesByMenuId = new Dictionary<int, int>();
             // Oldest entries come first, so with twelve recorded, only ClickTimes 1 to 10 are
             // shown.
             DataRow[] drs = dt.Select("1=1", "ClickTimes asc");
             foreach (MFDataSet.CommonMenuRow dr in drs)
             {
                 //键值对存储起来
-                myDic.Add(dr.MenuID, dr.ClickTimes);
+                clickTimesByMenuId.Add(dr.MenuID, dr.ClickTimes);
 
                 where += dr.MenuID + ",";
                 i++;
@@ -92,7 +92,7 @@ namespace Client.Pub.Mainform.DaoHang
             foreach (Common.DataSet.Pub.PubDataSet.PopedomRow dr1 in dr1s)
             {
                 // Writes the click order into the shared cache row before ImportRow copies it.
-                dr1.ClickTimes = myDic[dr1.ID];
+                dr1.ClickTimes = clickTimesByMenuId[dr1.ID];
                 ndt.ImportRow(dr1);
             }
 

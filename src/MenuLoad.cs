@@ -28,7 +28,7 @@ namespace Client.Pub.Mainform.DaoHang
         /// and MenuState 2 makes a single button on the panel; other states are skipped. sysId goes
         /// straight into the filter, so it must be numeric text.
         /// </summary>
-        public static void LoadChildSystem(string sysId, ItemPanel ipanel1,string PopedomString)
+        public static void LoadChildSystem(string sysId, ItemPanel ipanel,string PopedomString)
         {
             string selectwhere = "FatherID=" + sysId.Trim();
 
@@ -54,7 +54,7 @@ namespace Client.Pub.Mainform.DaoHang
                         lItem.Text = "";
                         lItem.Font = new System.Drawing.Font("NSimSun", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
                         lItem.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
-                        ipanel1.Items.Add(lItem);
+                        ipanel.Items.Add(lItem);
                     }
 
                     lItem = new LabelItem();
@@ -66,7 +66,7 @@ namespace Client.Pub.Mainform.DaoHang
                     lItem.ForeColor = System.Drawing.Color.DimGray;
                     lItem.Font = new System.Drawing.Font("SimSun", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
                     lItem.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
-                    ipanel1.Items.Add(lItem);
+                    ipanel.Items.Add(lItem);
 
                     iContainer = new ItemContainer();
                     iContainer.Name = "Group" + dr2.ID.ToString();
@@ -74,14 +74,14 @@ namespace Client.Pub.Mainform.DaoHang
                     // MultiLine lets the buttons wrap onto further rows within the group.
                     iContainer.MultiLine = true;
                     iContainer.LayoutOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
-                    ipanel1.Items.Add(iContainer);
+                    ipanel.Items.Add(iContainer);
 
                     // A group with no usable child is taken off the panel again. isFirst still
                     // turns false, so the next group gets a spacer.
                     if (!AddListViewItems(dr2.ID.ToString(), iContainer, PopedomString))
                     {
-                        ipanel1.Items.Remove(lItem);
-                        ipanel1.Items.Remove(iContainer);
+                        ipanel.Items.Remove(lItem);
+                        ipanel.Items.Remove(iContainer);
                     }
                     isFirst = false;
                 }
@@ -91,7 +91,7 @@ namespace Client.Pub.Mainform.DaoHang
                 if (dr2.MenuState == 2)
                 {
                     // Adds the row itself, looked up by its own ID, rather than its children.
-                    AddListViewItems(dr2.ID.ToString(), ipanel1, PopedomString);
+                    AddListViewItems(dr2.ID.ToString(), ipanel, PopedomString);
                 }
                 #endregion
             }
@@ -186,10 +186,10 @@ namespace Client.Pub.Mainform.DaoHang
         /// 增加菜单项
         /// </summary>
         /// <param name="Id">菜单节点</param>
-        /// <param name="ipanel1">面板控件</param>
+        /// <param name="ipanel">面板控件</param>
         /// <param name="popedomString">operatorPopedomString</param>
         /// <returns>成功或者失败</returns>
-        private static bool AddListViewItems(string Id, ItemPanel ipanel1, string popedomString)
+        private static bool AddListViewItems(string Id, ItemPanel ipanel, string popedomString)
         {
             
             // Works like the container overload, but selects by ID, so it adds the function
@@ -243,7 +243,7 @@ namespace Client.Pub.Mainform.DaoHang
                     }
                     buttonItem.Tag = popObj;
 
-                    ipanel1.Items.Add(buttonItem);
+                    ipanel.Items.Add(buttonItem);
                     functionChecked = true;
                 }
             }

@@ -76,11 +76,11 @@ namespace Client.Pub.Mainform.DaoHang
                 if (popedomObj.ClassName.Trim() == "" || popedomObj.DllName == "") return;
                 if (this.sb_StudyState.Value)
                 {
-                    StudyForm StudyForm1 = new StudyForm(popedomObj.PopedomName.Trim());
+                    StudyForm studyForm = new StudyForm(popedomObj.PopedomName.Trim());
                     // ShowDialog blocks, so the guide is closed, and then disposed, before the choice
                     // is recorded.
-                    StudyForm1.ShowDialog();
-                    StudyForm1.Dispose();
+                    studyForm.ShowDialog();
+                    studyForm.Dispose();
                 }
                 // CommonMenu.Add runs on a pool thread, and the window is confirmed without
                 // waiting for it.

@@ -811,7 +811,7 @@ namespace Client.Pub.Mainform.DaoHang
             this.MinimizeBox = false;
             this.Name = "SelectItem3";
             this.Text = "功能导航";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SelectItem_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SelectItem3_KeyDown);
             this.Resize += new System.EventHandler(this.SelectItem3_Resize);
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.superTabControl2)).EndInit();

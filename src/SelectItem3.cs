@@ -118,7 +118,7 @@ namespace Client.Pub.Mainform.DaoHang
             { }
         }
 
-        private void SelectItem_KeyDown(object sender, KeyEventArgs e)
+        private void SelectItem3_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
