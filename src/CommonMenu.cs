@@ -22,7 +22,7 @@ namespace Client.Pub.Mainform.DaoHang
         /// </summary>
         public static void Init()
         {
-            pth = Application.StartupPath + "/XML/PUB/" + GetUserInfo.GetCurUserInfo.EmployeeCode.ToString().Trim() + "_CommonMenu.xml";
+            pth = Application.StartupPath + "/XML/PUB/" + GetUserInfo.GetCurUserInfo.EmployeeCode.Trim() + "_CommonMenu.xml";
             // Reads the file only while the table is empty, so later calls keep the rows already
             // in memory.
             if (dt.Rows.Count==0)

@@ -96,9 +96,9 @@ namespace Client.Pub.Mainform.DaoHang
                 ndt.ImportRow(dr1);
             }
 
-            PopedomObj popObj = new PopedomObj();
+            PopedomObj popObj;
 
-            ToolStripButton tsb = new ToolStripButton();
+            ToolStripButton tsb;
 
             // Buttons follow the order of first use, not OrderId.
             dr1s = ndt.Select("1=1", "ClickTimes asc");

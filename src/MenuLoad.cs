@@ -32,8 +32,8 @@ namespace Client.Pub.Mainform.DaoHang
         {
             string selectwhere = "FatherID=" + sysId.Trim();
 
-            ItemContainer iContainer = new ItemContainer();
-            LabelItem lItem = new LabelItem();
+            ItemContainer iContainer;
+            LabelItem lItem;
 
             // Every group except the first gets a blank spacer label above its header.
             bool isFirst = true;
@@ -52,7 +52,7 @@ namespace Client.Pub.Mainform.DaoHang
                         // for the same ID.
                         lItem.Name = "LT" + dr2.ID.ToString();
                         lItem.Text = "";
-                        lItem.Font = new System.Drawing.Font("NSimSun", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+                        lItem.Font = new System.Drawing.Font("NSimSun", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
                         lItem.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
                         ipanel.Items.Add(lItem);
                     }
@@ -64,7 +64,7 @@ namespace Client.Pub.Mainform.DaoHang
                     lItem.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
                     lItem.SingleLineColor = System.Drawing.Color.DarkGray;
                     lItem.ForeColor = System.Drawing.Color.DimGray;
-                    lItem.Font = new System.Drawing.Font("SimSun", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+                    lItem.Font = new System.Drawing.Font("SimSun", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
                     lItem.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
                     ipanel.Items.Add(lItem);
 
@@ -115,12 +115,12 @@ namespace Client.Pub.Mainform.DaoHang
             // Turns each child of groupId with State 0 into a button. Returns true if any button
             // was added, greyed ones included: three children, one with another State and one not
             // permitted, give two buttons, one grey, and true.
-            PopedomObj popObj = new PopedomObj();
+            PopedomObj popObj;
 
-             // groupId is concatenated into the filter and must be numeric text.
-             string selectWhere = "FatherId=" + groupId.Trim();
-             ButtonItem buttonItem = new ButtonItem();
-             bool functionChecked = false;
+            // groupId is concatenated into the filter and must be numeric text.
+            string selectWhere = "FatherId=" + groupId.Trim();
+            ButtonItem buttonItem;
+            bool functionChecked = false;
 
             DataRow[] dr2s = MenuCache.ds_Popedom.Popedom.Select(selectWhere, "OrderId asc");
             foreach (Common.DataSet.Pub.PubDataSet.PopedomRow dr2 in dr2s)
@@ -194,10 +194,10 @@ namespace Client.Pub.Mainform.DaoHang
             
             // Works like the container overload, but selects by ID, so it adds the function
             // itself, straight onto the panel.
-            PopedomObj popObj = new PopedomObj();
+            PopedomObj popObj;
 
             string selectWhere = "ID=" + Id.Trim();
-            ButtonItem buttonItem = new ButtonItem();
+            ButtonItem buttonItem;
             bool functionChecked = false;
 
             DataRow[] dr2s = MenuCache.ds_Popedom.Popedom.Select(selectWhere, "OrderId asc");
